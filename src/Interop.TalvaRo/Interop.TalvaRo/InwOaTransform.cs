@@ -1,0 +1,52 @@
+namespace TalvaRo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("5DF9A72B-0811-11D5-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+    public interface InwOaTransform : InwOaAttribute
+    {
+        [DispId(0x60020000)]
+        bool nwReadOnly { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)] get; }
+        [DispId(0x60020001)]
+        bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
+        [DispId(0x60020002)]
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020002)] get; }
+        [DispId(0x60020003)]
+        int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
+        object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
+        [DispId(0x60020005)]
+        int nwProcess { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
+        [DispId(0x60020006)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc((short) 0x40)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc((short) 0x40)]
+        void nwInit([In] int nw_ptr, [In] int nw_lock);
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        void nwInvalidate();
+        [DispId(0x60020009)]
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] get; [param: In] [DispId(0x60020009), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x6002000b)]
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc((short) 0x40)] set; }
+        [DispId(0x6002000d)]
+        string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] get; }
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]
+        object Copy();
+        [DispId(0x60030000)]
+        string UserName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x60030002)]
+        string ClassUserName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] get; }
+        [DispId(0x60030003)]
+        string ClassName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
+        void Rename([In, MarshalAs(UnmanagedType.BStr)] string class_name, [In, MarshalAs(UnmanagedType.BStr)] string class_username);
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050000)]
+        InwLTransform3f GetTransform();
+        [DispId(0x60050001)]
+        bool IsReverses { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050001)] get; }
+    }
+}

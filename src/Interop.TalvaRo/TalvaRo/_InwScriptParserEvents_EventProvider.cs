@@ -1,0 +1,91 @@
+namespace TalvaRo
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
+
+    internal sealed class _InwScriptParserEvents_EventProvider : _InwScriptParserEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        public _InwScriptParserEvents_EventProvider(object container)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public event _InwScriptParserEvents_OnScriptErrorEventHandler OnScriptError
+        {
+            add
+            {
+                _InwScriptParserEvents_SinkHelper helper;
+                int num = 0;
+                Monitor.Enter(this);
+                try
+                {
+                    if (this.m_ConnectionPoint == null)
+                    {
+                        this.Init();
+                    }
+                    helper = new _InwScriptParserEvents_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnScriptErrorDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                Monitor.Enter(this);
+                try
+                {
+                    if (this.m_aEventSinkHelpers != null)
+                    {
+                        int count = this.m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
+                        {
+                            _InwScriptParserEvents_SinkHelper helper = (_InwScriptParserEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_OnScriptErrorDelegate != null) && helper.m_OnScriptErrorDelegate.Equals(value))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
+
+        private void Init()
+        {
+            IConnectionPoint point = null;
+            Guid guid = new Guid(new byte[] { 120, 0xcb, 0x23, 0x45, 0x38, 0xc6, 0x88, 0x41, 0x86, 0x43, 0x5e, 0xfe, 0xed, 0xa3, 170, 0x39 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
+            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+    }
+}

@@ -1,0 +1,126 @@
+namespace TalvaRo {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7CA0D66B-EAFF-11D4-A066-00B0D011BBC8")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x1040)))]
+    public interface InwOaAttribute : TalvaRo.InwOaSceneBase {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        bool nwReadOnly {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+        bool nwInvalidated {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        int nwHandle {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        int nwID {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object Xtension(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIn);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        int nwProcess {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+        int nwThread {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(991)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void nwInit(
+                    [System.Runtime.InteropServices.InAttribute()] int nw_ptr, 
+                    [System.Runtime.InteropServices.InAttribute()] int nw_lock);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(992)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        void nwInvalidate();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+        int nwLock {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+        bool nwOwn {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743821)]
+        string ObjectName {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743821)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object Copy();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+        string UserName {
+            [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
+        string ClassUserName {
+            [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
+        string ClassName {
+            [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
+        void Rename(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string class_name, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string class_username);
+    }
+}

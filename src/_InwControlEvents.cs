@@ -1,0 +1,121 @@
+namespace TalvaRo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [TypeLibType((short) 0x1000), InterfaceType((short) 2), ComImport, Guid("CE0076BF-7A56-11D4-A052-00B0D011BBC8")]
+    public interface _InwControlEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void OnFileOpen();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void OnFileDownload();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnCertificateDownload();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void OnSecurityChecked();
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnFileError([In] int file_error);
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSecurityError([In] int security_error);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnContextMenu([In] int x_coord, [In] int y_coord, [Out, In] ref bool bHandled);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        void OnLButtonDown([In] int Flags, [In] int x_coord, [In] int y_coord);
+        [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnLButtonUp([In] int Flags, [In] int x_coord, [In] int y_coord);
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyDown([In] int key_code, [In] int key_data, [Out, In] ref bool bHandled);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+        void OnKeyUp([In] int key_code, [In] int key_data, [Out, In] ref bool bHandled);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+        void OnMButtonDown([In] int Flags, [In] int x_coord, [In] int y_coord);
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMButtonUp([In] int Flags, [In] int x_coord, [In] int y_coord);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
+        void OnMouseMove([In] int Flags, [In] int x_coord, [In] int y_coord);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
+        void OnMouseWheel([In] int Flags, [In] int delta, [In] int x_coord, [In] int y_coord);
+        [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnEnableUserNavMode([In] int mode, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string display_name, [Out, In] ref bool bEnable);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
+        void OnNavModeChanged([In] int mode);
+        [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnEnableContextMenuCmd([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string display_name, [Out, In] ref bool bEnable);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
+        void OnUserContextMenuCmd([In] int cmd_ndx);
+        [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnProgressError([In] int error_number, [In, MarshalAs(UnmanagedType.BStr)] string description, [In, MarshalAs(UnmanagedType.BStr)] string filename, [Out, In] ref bool bCancel, [Out, In] ref bool bHandled);
+        [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnProgressPublished([In, MarshalAs(UnmanagedType.BStr)] string filename, [In, MarshalAs(UnmanagedType.Struct)] object pub_attrib, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string Password, [Out, In] ref bool bHandled);
+        [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnXRefResolve([In, MarshalAs(UnmanagedType.BStr)] string filename, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string resolved, [Out, In] ref bool bHandled);
+        [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnOutOfMemory();
+        [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnContextMenuEx([In] int x_coord, [In] int y_coord, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+        [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyDownEx([In] int key_code, [In] int key_data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+        [DispId(0x1a), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyUpEx([In] int key_code, [In] int key_data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+        [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnEnableUserNavModeEx([In] int mode, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
+        [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnEnableContextMenuCmdEx([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
+    }
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnCertificateDownloadEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnContextMenuEventHandler([In] int x_coord, [In] int y_coord, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnFileDownloadEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnFileErrorEventHandler([In] int file_error);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnFileOpenEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnKeyDownEventHandler([In] int key_code, [In] int key_data, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnKeyUpEventHandler([In] int key_code, [In] int key_data, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnLButtonDownEventHandler([In] int Flags, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnLButtonUpEventHandler([In] int Flags, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnMButtonDownEventHandler([In] int Flags, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnMButtonUpEventHandler([In] int Flags, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnMouseMoveEventHandler([In] int Flags, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnMouseWheelEventHandler([In] int Flags, [In] int delta, [In] int x_coord, [In] int y_coord);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnNavModeChangedEventHandler([In] int mode);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnOutOfMemoryEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnSecurityCheckedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnSecurityErrorEventHandler([In] int security_error);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnUserContextMenuCmdEventHandler([In] int cmd_ndx);
+}

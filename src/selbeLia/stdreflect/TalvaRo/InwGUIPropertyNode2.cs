@@ -1,0 +1,134 @@
+namespace TalvaRo
+{
+    [System.Runtime.InteropServices.GuidAttribute("27C88BFB-387A-4BE0-B71D-1EA1056CC281")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface InwGUIPropertyNode2 : InwGUIPropertyNode
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        bool nwReadOnly
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+        bool nwInvalidated
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        int nwHandle
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        int nwID
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object Xtension([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.InAttribute()] object vIn);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        int nwProcess
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+        int nwThread
+        {
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(991)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        
+        void nwInit([System.Runtime.InteropServices.InAttribute()] int nw_ptr, [System.Runtime.InteropServices.InAttribute()] int nw_lock);
+        [System.Runtime.InteropServices.DispIdAttribute(992)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        
+        void nwInvalidate();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+        int nwLock
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+        bool nwOwn
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743821)]
+        string ObjectName
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(1610743821)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object Copy();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        InwGUIAttributesColl GUIAttributes();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610874880)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void RemoveUserDefined([System.Runtime.InteropServices.InAttribute()] int ndx);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610874881)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetUserDefined(
+                    [System.Runtime.InteropServices.InAttribute()] int ndx, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string user_name, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string internal_name, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] InwOaPropertyVec props);
+    }
+}
