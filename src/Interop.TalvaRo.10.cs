@@ -49,6 +49,35 @@ namespace TalvaRo
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610874884)]
 		public virtual extern void SaveFile_As([In, MarshalAs(UnmanagedType.BStr)] string file_name, [In]nwEFileAsType file_type);
+
+		public virtual extern event _InwControlEvents_OnFileOpenEventHandler OnFileOpen;
+		public virtual extern event _InwControlEvents_OnFileDownloadEventHandler OnFileDownload;
+		public virtual extern event _InwControlEvents_OnCertificateDownloadEventHandler OnCertificateDownload;
+		public virtual extern event _InwControlEvents_OnSecurityCheckedEventHandler OnSecurityChecked;
+		public virtual extern event _InwControlEvents_OnFileErrorEventHandler OnFileError;
+		public virtual extern event _InwControlEvents_OnSecurityErrorEventHandler OnSecurityError;
+		public virtual extern event _InwControlEvents_OnContextMenuEventHandler OnContextMenu;
+		public virtual extern event _InwControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+		public virtual extern event _InwControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+		public virtual extern event _InwControlEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event _InwControlEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event _InwControlEvents_OnMButtonDownEventHandler OnMButtonDown;
+		public virtual extern event _InwControlEvents_OnMButtonUpEventHandler OnMButtonUp;
+		public virtual extern event _InwControlEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event _InwControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+		public virtual extern event _InwControlEvents_OnEnableUserNavModeEventHandler OnEnableUserNavMode;
+		public virtual extern event _InwControlEvents_OnNavModeChangedEventHandler OnNavModeChanged;
+		public virtual extern event _InwControlEvents_OnEnableContextMenuCmdEventHandler OnEnableContextMenuCmd;
+		public virtual extern event _InwControlEvents_OnUserContextMenuCmdEventHandler OnUserContextMenuCmd;
+		public virtual extern event _InwControlEvents_OnProgressErrorEventHandler OnProgressError;
+		public virtual extern event _InwControlEvents_OnProgressPublishedEventHandler OnProgressPublished;
+		public virtual extern event _InwControlEvents_OnXRefResolveEventHandler OnXRefResolve;
+		public virtual extern event _InwControlEvents_OnOutOfMemoryEventHandler OnOutOfMemory;
+		public virtual extern event _InwControlEvents_OnContextMenuExEventHandler OnContextMenuEx;
+		public virtual extern event _InwControlEvents_OnKeyDownExEventHandler OnKeyDownEx;
+		public virtual extern event _InwControlEvents_OnKeyUpExEventHandler OnKeyUpEx;
+		public virtual extern event _InwControlEvents_OnEnableUserNavModeExEventHandler OnEnableUserNavModeEx;
+		public virtual extern event _InwControlEvents_OnEnableContextMenuCmdExEventHandler OnEnableContextMenuCmdEx;
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(TalvaRo._InwControlEvents))]
@@ -98,6 +127,35 @@ namespace TalvaRo
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610874884)]
 		public virtual extern void SaveFile_As([In, MarshalAs(UnmanagedType.BStr)] string file_name, [In]nwEFileAsType file_type);
+
+		public virtual extern event _InwControlEvents_OnFileOpenEventHandler OnFileOpen;
+		public virtual extern event _InwControlEvents_OnFileDownloadEventHandler OnFileDownload;
+		public virtual extern event _InwControlEvents_OnCertificateDownloadEventHandler OnCertificateDownload;
+		public virtual extern event _InwControlEvents_OnSecurityCheckedEventHandler OnSecurityChecked;
+		public virtual extern event _InwControlEvents_OnFileErrorEventHandler OnFileError;
+		public virtual extern event _InwControlEvents_OnSecurityErrorEventHandler OnSecurityError;
+		public virtual extern event _InwControlEvents_OnContextMenuEventHandler OnContextMenu;
+		public virtual extern event _InwControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+		public virtual extern event _InwControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+		public virtual extern event _InwControlEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event _InwControlEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event _InwControlEvents_OnMButtonDownEventHandler OnMButtonDown;
+		public virtual extern event _InwControlEvents_OnMButtonUpEventHandler OnMButtonUp;
+		public virtual extern event _InwControlEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event _InwControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+		public virtual extern event _InwControlEvents_OnEnableUserNavModeEventHandler OnEnableUserNavMode;
+		public virtual extern event _InwControlEvents_OnNavModeChangedEventHandler OnNavModeChanged;
+		public virtual extern event _InwControlEvents_OnEnableContextMenuCmdEventHandler OnEnableContextMenuCmd;
+		public virtual extern event _InwControlEvents_OnUserContextMenuCmdEventHandler OnUserContextMenuCmd;
+		public virtual extern event _InwControlEvents_OnProgressErrorEventHandler OnProgressError;
+		public virtual extern event _InwControlEvents_OnProgressPublishedEventHandler OnProgressPublished;
+		public virtual extern event _InwControlEvents_OnXRefResolveEventHandler OnXRefResolve;
+		public virtual extern event _InwControlEvents_OnOutOfMemoryEventHandler OnOutOfMemory;
+		public virtual extern event _InwControlEvents_OnContextMenuExEventHandler OnContextMenuEx;
+		public virtual extern event _InwControlEvents_OnKeyDownExEventHandler OnKeyDownEx;
+		public virtual extern event _InwControlEvents_OnKeyUpExEventHandler OnKeyUpEx;
+		public virtual extern event _InwControlEvents_OnEnableUserNavModeExEventHandler OnEnableUserNavModeEx;
+		public virtual extern event _InwControlEvents_OnEnableContextMenuCmdExEventHandler OnEnableContextMenuCmdEx;
 	}
 
 	public enum nwEAngularUnits

@@ -65,6 +65,39 @@ namespace TalvaRo
         void OnEnableContextMenuCmdEx([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
     }
 
+    [ComEventInterface(typeof(_InwControlEvents), typeof(_InwControlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    public interface _InwControlEvents_Event
+    {
+        event _InwControlEvents_OnFileOpenEventHandler OnFileOpen;
+        event _InwControlEvents_OnFileDownloadEventHandler OnFileDownload;
+        event _InwControlEvents_OnCertificateDownloadEventHandler OnCertificateDownload;
+        event _InwControlEvents_OnSecurityCheckedEventHandler OnSecurityChecked;
+        event _InwControlEvents_OnFileErrorEventHandler OnFileError;
+        event _InwControlEvents_OnSecurityErrorEventHandler OnSecurityError;
+        event _InwControlEvents_OnContextMenuEventHandler OnContextMenu;
+        event _InwControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+        event _InwControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+        event _InwControlEvents_OnKeyDownEventHandler OnKeyDown;
+        event _InwControlEvents_OnKeyUpEventHandler OnKeyUp;
+        event _InwControlEvents_OnMButtonDownEventHandler OnMButtonDown;
+        event _InwControlEvents_OnMButtonUpEventHandler OnMButtonUp;
+        event _InwControlEvents_OnMouseMoveEventHandler OnMouseMove;
+        event _InwControlEvents_OnMouseWheelEventHandler OnMouseWheel;
+        event _InwControlEvents_OnEnableUserNavModeEventHandler OnEnableUserNavMode;
+        event _InwControlEvents_OnNavModeChangedEventHandler OnNavModeChanged;
+        event _InwControlEvents_OnEnableContextMenuCmdEventHandler OnEnableContextMenuCmd;
+        event _InwControlEvents_OnUserContextMenuCmdEventHandler OnUserContextMenuCmd;
+        event _InwControlEvents_OnProgressErrorEventHandler OnProgressError;
+        event _InwControlEvents_OnProgressPublishedEventHandler OnProgressPublished;
+        event _InwControlEvents_OnXRefResolveEventHandler OnXRefResolve;
+        event _InwControlEvents_OnOutOfMemoryEventHandler OnOutOfMemory;
+        event _InwControlEvents_OnContextMenuExEventHandler OnContextMenuEx;
+        event _InwControlEvents_OnKeyDownExEventHandler OnKeyDownEx;
+        event _InwControlEvents_OnKeyUpExEventHandler OnKeyUpEx;
+        event _InwControlEvents_OnEnableUserNavModeExEventHandler OnEnableUserNavModeEx;
+        event _InwControlEvents_OnEnableContextMenuCmdExEventHandler OnEnableContextMenuCmdEx;
+    }
+
     [ComVisible(false)]
     public delegate void _InwControlEvents_OnCertificateDownloadEventHandler();
 
@@ -118,4 +151,34 @@ namespace TalvaRo
 
     [ComVisible(false)]
     public delegate void _InwControlEvents_OnUserContextMenuCmdEventHandler([In] int cmd_ndx);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnEnableUserNavModeEventHandler([In] int mode, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string display_name, [Out, In] ref bool bEnable);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnEnableContextMenuCmdEventHandler([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string display_name, [Out, In] ref bool bEnable);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnProgressErrorEventHandler([In] int error_number, [In, MarshalAs(UnmanagedType.BStr)] string description, [In, MarshalAs(UnmanagedType.BStr)] string filename, [Out, In] ref bool bCancel, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnProgressPublishedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [In, MarshalAs(UnmanagedType.Struct)] object pub_attrib, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string Password, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnXRefResolveEventHandler([In, MarshalAs(UnmanagedType.BStr)] string filename, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string resolved, [Out, In] ref bool bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnContextMenuExEventHandler([In] int x_coord, [In] int y_coord, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnKeyDownExEventHandler([In] int key_code, [In] int key_data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnKeyUpExEventHandler([In] int key_code, [In] int key_data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bHandled);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnEnableUserNavModeExEventHandler([In] int mode, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
+
+    [ComVisible(false)]
+    public delegate void _InwControlEvents_OnEnableContextMenuCmdExEventHandler([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
 }

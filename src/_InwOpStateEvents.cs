@@ -27,6 +27,20 @@ namespace TalvaRo
         void OnCustomChanged([In, MarshalAs(UnmanagedType.BStr)] string custom_name);
     }
 
+    [ComEventInterface(typeof(_InwOpStateEvents), typeof(_InwOpStateEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    public interface _InwOpStateEvents_Event
+    {
+        event _InwOpStateEvents_OnSavedViewsChangedEventHandler OnSavedViewsChanged;
+        event _InwOpStateEvents_OnCurrentViewChangedEventHandler OnCurrentViewChanged;
+        event _InwOpStateEvents_OnPlanViewChangedEventHandler OnPlanViewChanged;
+        event _InwOpStateEvents_OnSectionViewChangedEventHandler OnSectionViewChanged;
+        event _InwOpStateEvents_OnCurrentAnimationChangedEventHandler OnCurrentAnimationChanged;
+        event _InwOpStateEvents_OnCurrentSceneChangedEventHandler OnCurrentSceneChanged;
+        event _InwOpStateEvents_OnCurrentSelectionChangedEventHandler OnCurrentSelectionChanged;
+        event _InwOpStateEvents_OnCurrentSceneChangingEventHandler OnCurrentSceneChanging;
+        event _InwOpStateEvents_OnCustomChangedEventHandler OnCustomChanged;
+    }
+
     [ComVisible(false)]
     public delegate void _InwOpStateEvents_OnCurrentAnimationChangedEventHandler();
 
@@ -41,6 +55,9 @@ namespace TalvaRo
 
     [ComVisible(false)]
     public delegate void _InwOpStateEvents_OnCurrentViewChangedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _InwOpStateEvents_OnCustomChangedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string custom_name);
 
     [ComVisible(false)]
     public delegate void _InwOpStateEvents_OnPlanViewChangedEventHandler();

@@ -271,5 +271,15 @@ namespace TalvaRo
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1611464704)]
         public virtual extern void OverrideTransformEx([InAttribute()][MarshalAs(UnmanagedType.Interface)] InwOpSelection selection, [InAttribute()][MarshalAs(UnmanagedType.Interface)] InwLTransform3f transform, [InAttribute()] bool overrideFileTransform);
+
+        public virtual extern event _InwOpStateEvents_OnSavedViewsChangedEventHandler OnSavedViewsChanged;
+        public virtual extern event _InwOpStateEvents_OnCurrentViewChangedEventHandler OnCurrentViewChanged;
+        public virtual extern event _InwOpStateEvents_OnPlanViewChangedEventHandler OnPlanViewChanged;
+        public virtual extern event _InwOpStateEvents_OnSectionViewChangedEventHandler OnSectionViewChanged;
+        public virtual extern event _InwOpStateEvents_OnCurrentAnimationChangedEventHandler OnCurrentAnimationChanged;
+        public virtual extern event _InwOpStateEvents_OnCurrentSceneChangedEventHandler OnCurrentSceneChanged;
+        public virtual extern event _InwOpStateEvents_OnCurrentSelectionChangedEventHandler OnCurrentSelectionChanged;
+        public virtual extern event _InwOpStateEvents_OnCurrentSceneChangingEventHandler OnCurrentSceneChanging;
+        public virtual extern event _InwOpStateEvents_OnCustomChangedEventHandler OnCustomChanged;
     }
 }

@@ -40,5 +40,7 @@ namespace TalvaRo
 		[DispId(1610743814)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		public virtual extern object GetScriptDispatch([In] [MarshalAs(UnmanagedType.BStr)] string sName);
+
+		public virtual extern event _InwScriptParserEvents_OnScriptErrorEventHandler OnScriptError;
 	}
 }
