@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using PelvotorStub;
@@ -137,6 +138,34 @@ public class EventTests
 
         Assert.Equal(new[] { "second View 2" }, received);
         Assert.Equal(new[] { cookies[1] }, host.Cookies<_InwOpStateEvents>());
+    }
+
+    [Fact]
+    public void DisposingAProviderUnadvisesEverySinkItHolds()
+    {
+        var host = new PelvotorHost(typeof(_InwOpStateEvents), typeof(_InwScriptParserEvents), typeof(_InwControlEvents));
+        var state = host.EventInterface<_InwOpStateEvents_Event>();
+        var parser = host.EventInterface<_InwScriptParserEvents_Event>();
+        var control = host.EventInterface<_InwControlEvents_Event>();
+        var received = new List<string>();
+        state.OnCustomChanged += name => received.Add("custom " + name);
+        state.OnCurrentSelectionChanged += () => received.Add("selection");
+        parser.OnScriptError += (s1, s2, s3) => received.Add("error " + s1);
+        control.OnFileOpen += () => received.Add("FileOpen");
+
+        // The release of the connection point at the end needs a real COM object: on the stand-in it throws.
+        foreach (IDisposable provider in new object[] { state, parser, control })
+        {
+            Assert.Throws<ArgumentException>(() => provider.Dispose());
+        }
+        host.Fire<_InwOpStateEvents>(sink => sink.OnCustomChanged("View 3"));
+        host.Fire<_InwScriptParserEvents>(sink => sink.OnScriptError("oops", "", ""));
+        host.Fire<_InwControlEvents>(sink => sink.OnFileOpen());
+
+        Assert.Empty(received);
+        Assert.Empty(host.Cookies<_InwOpStateEvents>());
+        Assert.Empty(host.Cookies<_InwScriptParserEvents>());
+        Assert.Empty(host.Cookies<_InwControlEvents>());
     }
 
     [Fact]

@@ -1615,6 +1615,26 @@ namespace TalvaRo
 
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _InwControlEvents_SinkHelper helper = (_InwControlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
