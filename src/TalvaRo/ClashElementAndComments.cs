@@ -14,7 +14,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
@@ -24,27 +24,27 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020006)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3e0)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e0)]
         void nwInvalidate();
 
         [DispId(0x60020009)]
         int nwLock {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [param: In] set;
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get;
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [param: In] set;
         }
 
         [DispId(0x6002000b)]
         bool nwOwn {
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(0x40)] [param: In] set;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set;
         }
 
         [DispId(0x6002000d)]
@@ -83,7 +83,7 @@ namespace TalvaRo
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [DispId(0x60020002), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -93,27 +93,27 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3df)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
 
         [DispId(0x60020009)]
         int nwLock {
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get;
-            [TypeLibFunc(0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] get;
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
         }
 
         [DispId(0x6002000b)]
         bool nwOwn {
             [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get;
-            [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [param: In] set;
+            [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set;
         }
 
         [DispId(0x6002000d)]
@@ -159,7 +159,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [TypeLibFunc(0x40), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -169,27 +169,27 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
+        int nwProcess { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(0x40)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [DispId(0x3e0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
 
         [DispId(0x60020009)]
         int nwLock {
-            [DispId(0x60020009), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get;
-            [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [param: In] set;
+            [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)] [param: In] set;
         }
 
         [DispId(0x6002000b)]
         bool nwOwn {
             [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(0x40)] [param: In] set;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set;
         }
 
         [DispId(0x6002000d)]
@@ -244,7 +244,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
@@ -254,27 +254,27 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; }
+        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(0x40)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
-        [TypeLibFunc(0x40), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [DispId(0x3e0), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
 
         [DispId(0x60020009)]
         int nwLock {
-            [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get;
-            [DispId(0x60020009), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
+            [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get;
+            [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set;
         }
 
         [DispId(0x6002000b)]
         bool nwOwn {
             [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get;
-            [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [param: In] set;
+            [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set;
         }
 
         [DispId(0x6002000d)]

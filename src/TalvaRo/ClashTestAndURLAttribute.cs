@@ -5,7 +5,7 @@ namespace TalvaRo
 	using System.Runtime.InteropServices;
 
 
-	[ComImport, Guid("70B97F14-34BB-11D5-A06A-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("70B97F14-34BB-11D5-A06A-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface InwOclClashTest : InwBase
 	{
 		[DispId(0x60020000)]
@@ -13,23 +13,23 @@ namespace TalvaRo
 		[DispId(0x60020001)]
 		bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 		[DispId(0x60020002)]
-		int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc((short) 0x40)] get; }
+		int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 		[DispId(0x60020003)]
 		int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)] [return: MarshalAs(UnmanagedType.Struct)]
 		object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 		[DispId(0x60020005)]
-		int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020005)] get; }
+		int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
 		[DispId(0x60020006)]
-		int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc((short) 0x40)] get; }
-		[DispId(0x000003df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+		[DispId(0x000003df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x000003e0)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x000003e0)]
 		void nwInvalidate();
 		[DispId(0x60020009)]
-		int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] [param: In] set; }
+		int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
 		[DispId(0x6002000b)]
-		bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc((short) 0x40)] [param: In] set; }
+		bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 		[DispId(0x6002000d)]
 		string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)] [return: MarshalAs(UnmanagedType.Struct)]
@@ -76,7 +76,7 @@ namespace TalvaRo
 		nwEClashIgnore IgnoreRuleFlags { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003001f)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003001f)] [param: In] set; }
 	}
 
-	[ComImport, Guid("7CA0D673-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+	[ComImport, Guid("7CA0D673-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface InwOaURLAttribute : InwOaNameAttribute
 	{
 		[DispId(0x60020000)]
@@ -84,23 +84,23 @@ namespace TalvaRo
 		[DispId(0x60020001)]
 		bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 		[DispId(0x60020002)]
-		int nwHandle { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)] get; }
+		int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)] get; }
 		[DispId(0x60020003)]
 		int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)] [return: MarshalAs(UnmanagedType.Struct)]
 		object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 		[DispId(0x60020005)]
-		int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc((short) 0x40)] get; }
+		int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 		[DispId(0x60020006)]
-		int nwThread { [TypeLibFunc((short) 0x40), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
-		[DispId(0x000003df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(0x000003df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
-		[DispId(0x000003e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		[DispId(0x000003e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInvalidate();
 		[DispId(0x60020009)]
-		int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] get; [TypeLibFunc((short) 0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 		[DispId(0x6002000b)]
-		bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [TypeLibFunc((short) 0x40), DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 		[DispId(0x6002000d)]
 		string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)] [return: MarshalAs(UnmanagedType.Struct)]

@@ -45,7 +45,7 @@ namespace TalvaRo
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

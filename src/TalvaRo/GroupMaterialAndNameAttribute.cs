@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("7CA0D66C-EAFF-11D4-A066-00B0D011BBC8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7CA0D66C-EAFF-11D4-A066-00B0D011BBC8")]
     public interface InwOaGroup : InwOaNode
     {
         [DispId(0x60020000)]
@@ -12,24 +12,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020002)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020005)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020006)] get; }
-        [DispId(0x3df), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
+        [DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]
@@ -75,7 +75,7 @@ namespace TalvaRo
         InwNodeNodesColl Children();
     }
 
-    [ComImport, Guid("7CA0D66F-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("7CA0D66F-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwOaMaterial : InwOaAttribute
     {
         [DispId(0x60020000)]
@@ -83,24 +83,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020005)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc((short) 0x40)] get; }
-        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]
@@ -128,7 +128,7 @@ namespace TalvaRo
         double transparency { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6005000a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6005000a)] [param: In] set; }
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("7CA0D671-EAFF-11D4-A066-00B0D011BBC8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7CA0D671-EAFF-11D4-A066-00B0D011BBC8")]
     public interface InwOaNameAttribute : InwOaAttribute
     {
         [DispId(0x60020000)]
@@ -136,24 +136,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc((short) 0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020006)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)]

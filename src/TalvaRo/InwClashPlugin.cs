@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7CA0D676-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("7CA0D676-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwClashPlugin
     {
         [DispId(0x40010800), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace TalvaRo
 	
 	[ComImport()]
 	[Guid("9ddd7bbd-abdb-11d4-a05e-00b0d011bbc8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface InwLUnitVec3f : InwLBaseVec3f
 	{
 		
@@ -30,7 +30,7 @@ namespace TalvaRo
 		int nwHandle
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
@@ -50,7 +50,7 @@ namespace TalvaRo
 		int nwProcess
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
@@ -58,28 +58,28 @@ namespace TalvaRo
 		int nwThread
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In()] int nw_ptr, [In()] int nw_lock);
 		
 		[DispId(992)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInvalidate();
 		
 		[DispId(1610743817)]
 		int nwLock
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In()]
 			set;
 		}
@@ -90,7 +90,7 @@ namespace TalvaRo
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In()]
 			set;
 		}

@@ -8,7 +8,7 @@ namespace TalvaRo
 	
 	[ComImport()]
 	[Guid("2106eb10-ae4b-11d4-a05e-00b0d011bbc8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface InwLVec3f : InwLBaseVec3f
 	{
 		
@@ -30,7 +30,7 @@ namespace TalvaRo
 		int nwHandle
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
@@ -51,7 +51,7 @@ namespace TalvaRo
 		int nwProcess
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
@@ -59,28 +59,28 @@ namespace TalvaRo
 		int nwThread
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 		
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In()] int nw_ptr, [In()] int nw_lock);
 		
 		[DispId(992)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInvalidate();
 		
 		[DispId(1610743817)]
 		int nwLock
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In()]
 			set;
 		}
@@ -91,7 +91,7 @@ namespace TalvaRo
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In()]
 			set;
 		}

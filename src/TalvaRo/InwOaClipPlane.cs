@@ -4,7 +4,7 @@ namespace TalvaRo {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9DDD7BA6-ABDB-11D4-A05E-00B0D011BBC8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(0x1040)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface InwOaClipPlane : TalvaRo.InwBase {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -22,7 +22,7 @@ namespace TalvaRo {
         [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
         int nwHandle {
             [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -40,34 +40,34 @@ namespace TalvaRo {
         [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
         int nwProcess {
             [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
         int nwThread {
             [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(991)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void nwInit(
                     [System.Runtime.InteropServices.In] int nw_ptr, 
                     [System.Runtime.InteropServices.In] int nw_lock);
         
         [System.Runtime.InteropServices.DispIdAttribute(992)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
         int nwLock {
             [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -77,7 +77,7 @@ namespace TalvaRo {
             [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743819)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }

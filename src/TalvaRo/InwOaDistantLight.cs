@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComImport]
 [Guid("1F904A10-5F37-11D5-A06E-00B0D011BBC8")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
 {
     /// <summary>
@@ -44,7 +44,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743810)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -76,7 +76,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743813)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -88,7 +88,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743814)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -98,7 +98,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     /// <param name="nw_ptr">The nw_ptr.</param>
     /// <param name="nw_lock">The nw_lock.</param>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(991)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
@@ -107,7 +107,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(992)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void nwInvalidate();
 
     /// <summary>
@@ -118,11 +118,11 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743817)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743817)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [param: In]
         set;
     }
@@ -139,7 +139,7 @@ public interface InwOaDistantLight : TalvaRo.InwOaCommonLight
         get;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743819)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [param: In]
         set;
     }

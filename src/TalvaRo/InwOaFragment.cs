@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComImport]
 [Guid("7CA0D687-EAFF-11D4-A066-00B0D011BBC8")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface InwOaFragment : TalvaRo.InwBase
 {
     /// <summary>
@@ -44,7 +44,7 @@ public interface InwOaFragment : TalvaRo.InwBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743810)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -76,7 +76,7 @@ public interface InwOaFragment : TalvaRo.InwBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743813)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -88,7 +88,7 @@ public interface InwOaFragment : TalvaRo.InwBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743814)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
     }
 
@@ -98,7 +98,7 @@ public interface InwOaFragment : TalvaRo.InwBase
     /// <param name="nw_ptr">The nw_ptr.</param>
     /// <param name="nw_lock">The nw_lock.</param>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(991)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
@@ -106,7 +106,7 @@ public interface InwOaFragment : TalvaRo.InwBase
     /// Execute the nwInvalidate method.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(992)]
     void nwInvalidate();
 
@@ -118,11 +118,11 @@ public interface InwOaFragment : TalvaRo.InwBase
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743817)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743817)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [param: In]
         set;
     }
@@ -139,7 +139,7 @@ public interface InwOaFragment : TalvaRo.InwBase
         get;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743819)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [param: In]
         set;
     }

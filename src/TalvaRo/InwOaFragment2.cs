@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 4160), Guid("FD4C6180-E237-4A25-8EF2-CDF386836CA5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FD4C6180-E237-4A25-8EF2-CDF386836CA5")]
     public interface InwOaFragment2 : InwOaFragment
     {
         [DispId(0x60020000)]
@@ -12,24 +12,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020005)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020006)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x3e0)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e0)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6002000b)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002000b)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000e)]

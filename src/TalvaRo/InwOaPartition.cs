@@ -5,7 +5,7 @@ namespace TalvaRo
     using System.Runtime.InteropServices;
 
     [Guid("7CA0D66E-EAFF-11D4-A066-00B0D011BBC8")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface InwOaPartition : InwOaGroup
     {
@@ -14,24 +14,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc((short)0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc((short)0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x60020006)] get; }
-        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
+        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3e0), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        int nwLock { [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000b), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [DispId(0x6002000d), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("A69EBE27-E3A4-430A-9013-5D1B989F662B")]
     [ComImport]
     public interface InwOaPartition2 : InwOaPartition
@@ -14,24 +14,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [TypeLibFunc((short)0x40), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [TypeLibFunc((short)0x40), DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwProcess { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc((short)0x40), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x3df)]
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3e0), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [TypeLibFunc((short)0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short)0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        int nwLock { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [DispId(0x6002000b), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000d)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)]

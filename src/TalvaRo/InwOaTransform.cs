@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("5DF9A72B-0811-11D5-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5DF9A72B-0811-11D5-A066-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwOaTransform : InwOaAttribute
     {
         [DispId(0x60020000)]
@@ -12,24 +12,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020002)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
+        int nwProcess { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc((short) 0x40)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3df), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] get; [param: In] [DispId(0x60020009), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [param: In] [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc((short) 0x40)] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
         [DispId(0x6002000d)]
         string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]

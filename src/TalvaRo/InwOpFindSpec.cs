@@ -5,7 +5,7 @@ namespace TalvaRo {
   using System.Runtime.InteropServices;
 
   [Guid("8816E4C5-A43F-427A-92BF-8868C9AB1304")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface InwOpFindSpec : InwBase {
     [DispId(0x60020000)]
@@ -15,7 +15,7 @@ namespace TalvaRo {
     bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020001)] get; }
 
     [DispId(0x60020002)]
-    int nwHandle { [TypeLibFunc((short)0x40)][DispId(0x60020002)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden)][DispId(0x60020002)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
     [DispId(0x60020003)]
     int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020003)] get; }
@@ -26,18 +26,18 @@ namespace TalvaRo {
     object Xtension([In] [MarshalAs(UnmanagedType.Struct)] object vIn);
 
     [DispId(0x60020005)]
-    int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020005)][TypeLibFunc((short)0x40)] get; }
+    int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020005)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
     [DispId(0x60020006)]
-    int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020006)][TypeLibFunc((short)0x40)] get; }
+    int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020006)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
     [DispId(991)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
     [DispId(992)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void nwInvalidate();
 
@@ -45,10 +45,10 @@ namespace TalvaRo {
     int nwLock {
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(0x60020009)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       get;
       [param: In]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(0x60020009)]
       set;
@@ -59,7 +59,7 @@ namespace TalvaRo {
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(0x6002000B)]
       get;
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [param: In]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(0x6002000B)]

@@ -5,7 +5,7 @@ namespace TalvaRo {
   using System.Runtime.InteropServices;
 
   [Guid("9DDD7B96-ABDB-11D4-A05E-00B0D011BBC8")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface InwOpFolderView : InwOpGroupView {
     [DispId(0x60020000)]
@@ -15,7 +15,7 @@ namespace TalvaRo {
     bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020001)] get; }
 
     [DispId(0x60020002)]
-    int nwHandle { [TypeLibFunc((short)0x40)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020002)] get; }
+    int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020002)] get; }
 
     [DispId(0x60020003)]
     int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020003)] get; }
@@ -26,29 +26,29 @@ namespace TalvaRo {
     object Xtension([In] [MarshalAs(UnmanagedType.Struct)] object vIn);
 
     [DispId(0x60020005)]
-    int nwProcess { [DispId(0x60020005)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc((short)0x40)] get; }
+    int nwProcess { [DispId(0x60020005)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
     [DispId(0x60020006)]
-    int nwThread { [DispId(0x60020006)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc((short)0x40)] get; }
+    int nwThread { [DispId(0x60020006)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(991)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
     [DispId(992)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void nwInvalidate();
 
     [DispId(0x60020009)]
     int nwLock {
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [DispId(0x60020009)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       get;
       [param: In]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [DispId(0x60020009)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       set;
@@ -61,7 +61,7 @@ namespace TalvaRo {
       get;
       [param: In]
       [DispId(0x6002000B)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       set;
     }

@@ -6,7 +6,7 @@ namespace TalvaRo {
 
   [Guid("D8D36577-D294-11D4-A061-00B0D011BBC8")]
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface InwOpGroupView : InwOpSavedView {
     [DispId(0x60020000)]
     bool nwReadOnly { [DispId(0x60020000)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -15,7 +15,7 @@ namespace TalvaRo {
     bool nwInvalidated { [DispId(0x60020001)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
     [DispId(0x60020002)]
-    int nwHandle { [DispId(0x60020002)][TypeLibFunc((short)0x40)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    int nwHandle { [DispId(0x60020002)][TypeLibFunc(TypeLibFuncFlags.FHidden)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
     [DispId(0x60020003)]
     int nwID { [DispId(0x60020003)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
@@ -26,30 +26,30 @@ namespace TalvaRo {
     object Xtension([In] [MarshalAs(UnmanagedType.Struct)] object vIn);
 
     [DispId(0x60020005)]
-    int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc((short)0x40)][DispId(0x60020005)] get; }
+    int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)][DispId(0x60020005)] get; }
 
     [DispId(0x60020006)]
-    int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020006)][TypeLibFunc((short)0x40)] get; }
+    int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020006)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(991)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(992)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void nwInvalidate();
 
     [DispId(0x60020009)]
     int nwLock {
       [DispId(0x60020009)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       get;
       [param: In]
       [DispId(0x60020009)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       set;
     }
@@ -61,7 +61,7 @@ namespace TalvaRo {
       get;
       [param: In]
       [DispId(0x6002000B)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       set;
     }

@@ -5,7 +5,7 @@ namespace TalvaRo {
   using System.Runtime.InteropServices;
 
   [Guid("E8DC21F2-1AA6-48B6-A2DC-2B7C3EC57EEB")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface InwOpInternalPlugin : InwBase {
     [DispId(0x60020000)]
@@ -15,7 +15,7 @@ namespace TalvaRo {
     bool nwInvalidated { [DispId(0x60020001)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
     [DispId(0x60020002)]
-    int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020002)][TypeLibFunc((short)0x40)] get; }
+    int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020002)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
     [DispId(0x60020003)]
     int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][DispId(0x60020003)] get; }
@@ -26,18 +26,18 @@ namespace TalvaRo {
     object Xtension([In] [MarshalAs(UnmanagedType.Struct)] object vIn);
 
     [DispId(0x60020005)]
-    int nwProcess { [TypeLibFunc((short)0x40)][DispId(0x60020005)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    int nwProcess { [TypeLibFunc(TypeLibFuncFlags.FHidden)][DispId(0x60020005)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
     [DispId(0x60020006)]
-    int nwThread { [TypeLibFunc((short)0x40)][DispId(0x60020006)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden)][DispId(0x60020006)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
 
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(991)]
     void nwInit([In] int nw_ptr, [In] int nw_lock);
 
     [DispId(992)]
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void nwInvalidate();
 
@@ -45,12 +45,12 @@ namespace TalvaRo {
     int nwLock {
       [DispId(0x60020009)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       get;
       [param: In]
       [DispId(0x60020009)]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       set;
     }
 
@@ -61,7 +61,7 @@ namespace TalvaRo {
       get;
       [param: In]
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-      [TypeLibFunc((short)0x40)]
+      [TypeLibFunc(TypeLibFuncFlags.FHidden)]
       [DispId(0x6002000B)]
       set;
     }

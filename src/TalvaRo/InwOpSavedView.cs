@@ -5,7 +5,7 @@ namespace TalvaRo
     using System.Runtime.InteropServices;
 
     // IID freshly generated: src/ does not give the host's (see README).
-    [ComImport, TypeLibType((short) 0x1040), Guid("40A1B06C-5188-410C-AEBB-E09EE1CBE451")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("40A1B06C-5188-410C-AEBB-E09EE1CBE451")]
     public interface InwOpSavedView : InwBase
     {
         [DispId(0x60020000)]
@@ -13,24 +13,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; }
+        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc(0x40), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3E0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3E0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000B)]
-        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] [param: In] set; }
+        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] [param: In] set; }
         [DispId(0x6002000D)]
         string ObjectName { [DispId(0x6002000D), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace TalvaRo;
 
 [ComImport]
-[TypeLibType(4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("9DDD7B87-ABDB-11D4-A05E-00B0D011BBC8")]
 public interface InwOpState : InwBase
 {
@@ -16,11 +16,11 @@ public interface InwOpState : InwBase
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(991)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	void nwInit([In] int nw_ptr, [In] int nw_lock);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(992)]
 	void nwInvalidate();
 
@@ -40,7 +40,7 @@ public interface InwOpState : InwBase
 	InwLightsColl SceneLights();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	[DispId(1610809349)]
 	int CreatePlugin([In][MarshalAs(UnmanagedType.BStr)] string progid);
 

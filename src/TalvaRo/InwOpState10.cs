@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace TalvaRo
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("6B9410B2-3F3E-455C-A9DC-C17670B64362")]
 	[ComImport]
 	public interface InwOpState10 : InwOpState9
@@ -14,12 +14,12 @@ namespace TalvaRo
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object Xtension([In] [MarshalAs(UnmanagedType.Struct)] object vIn);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(992)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void nwInvalidate();
@@ -39,7 +39,7 @@ namespace TalvaRo
 		[return: MarshalAs(UnmanagedType.Interface)]
 		InwLightsColl SceneLights();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809349)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int CreatePlugin([In] [MarshalAs(UnmanagedType.BStr)] string progid);

@@ -13,12 +13,12 @@ namespace TalvaRo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x3df)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x3e0)]
         void nwInvalidate();
         [DispId(1610743822)]
@@ -35,7 +35,7 @@ namespace TalvaRo
         InwLightsColl SceneLights();
         [DispId(0x60030005)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreatePlugin([In, MarshalAs(UnmanagedType.BStr)] string progid);
         [DispId(0x60030006)]
         [return: MarshalAs(UnmanagedType.Interface)]

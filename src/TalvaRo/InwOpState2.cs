@@ -4,15 +4,15 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
-    [ComImport, TypeLibType((short) 0x1040), Guid("07618829-FBE2-494C-9E2D-90D491E7BB46")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("07618829-FBE2-494C-9E2D-90D491E7BB46")]
     public interface InwOpState2 : InwOpState
     {
         [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
-        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x6001000e), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -23,7 +23,7 @@ namespace TalvaRo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InwLightsColl SceneLights();
-        [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreatePlugin([In, MarshalAs(UnmanagedType.BStr)] string progid);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)]
         [return: MarshalAs(UnmanagedType.Interface)]

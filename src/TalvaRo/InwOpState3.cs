@@ -3,14 +3,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace TalvaRo {
-    [Guid("86100065-DF07-4DCF-94FF-862EB7B007E6"), ComImport, TypeLibType(4160)]
+    [Guid("86100065-DF07-4DCF-94FF-862EB7B007E6"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwOpState3 : InwOpState2 {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60000004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3df)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [TypeLibFunc(0x40), DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x6000000e), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -21,7 +21,7 @@ namespace TalvaRo {
         [DispId(0x60010004), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InwLightsColl SceneLights();
-        [DispId(0x60010005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x60010005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreatePlugin([In, MarshalAs(UnmanagedType.BStr)] string progid);
         [DispId(0x60010006), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace TalvaRo
 {
-    [ComImport, Guid("2E1D2624-6533-437B-A640-1C61E7BF5862"), TypeLibType(4160)]
+    [ComImport, Guid("2E1D2624-6533-437B-A640-1C61E7BF5862"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwOpState5 : InwOpState4
     {
         #region InwOpState5 Members
@@ -12,9 +12,9 @@ namespace TalvaRo
         [DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In][MarshalAs(UnmanagedType.Struct)] object vIn);
-        [DispId(991), TypeLibFunc(0x40)]
+        [DispId(991), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(992), TypeLibFunc(0x40)]
+        [DispId(992), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x6002000e)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -25,7 +25,7 @@ namespace TalvaRo
         [DispId(0x60030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InwLightsColl SceneLights();
-        [DispId(0x60030005), TypeLibFunc(0x40)]
+        [DispId(0x60030005), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreatePlugin([In][MarshalAs(UnmanagedType.BStr)] string progid);
         [DispId(0x60030006)]
         [return: MarshalAs(UnmanagedType.Interface)]

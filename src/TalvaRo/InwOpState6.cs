@@ -4,14 +4,14 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0C2F4AAE-31F9-4D1E-9236-CE1B03778029"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("0C2F4AAE-31F9-4D1E-9236-CE1B03778029"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwOpState6 : InwOpState5
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
-        [TypeLibFunc((short) 0x40), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         object Copy();
@@ -19,7 +19,7 @@ namespace TalvaRo
         InwLBox3f GetBoundingBox();
         [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         InwLightsColl SceneLights();
-        [DispId(0x60030005), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030005), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         int CreatePlugin([In, MarshalAs(UnmanagedType.BStr)] string progid);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)][return: MarshalAs(UnmanagedType.Interface)]
         InwPluginsColl Plugins();

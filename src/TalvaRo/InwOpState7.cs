@@ -5,7 +5,7 @@ namespace TalvaRo
     using System.Runtime.InteropServices;
 
     [Guid("2F09B305-E6B9-42D3-9CD8-DF7DD77BB648")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface InwOpState7 : InwOpState6
     {
@@ -13,9 +13,9 @@ namespace TalvaRo
         [DispId(0x60020004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([In][MarshalAs(UnmanagedType.Struct)] object vIn);
-        [TypeLibFunc(0x40), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x3e0)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e0)]
         void nwInvalidate();
         [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -26,7 +26,7 @@ namespace TalvaRo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InwLightsColl SceneLights();
-        [DispId(0x60030005), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030005), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         int CreatePlugin([In, MarshalAs(UnmanagedType.BStr)] string progid);
         [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace TalvaRo {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0D63B150-B512-489C-99D0-DD7D8076D4B1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface InwOpState8 : InwOpState7 {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
@@ -16,7 +16,7 @@ namespace TalvaRo {
                     object vIn);
         
         [System.Runtime.InteropServices.DispIdAttribute(991)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void nwInit(
                     [System.Runtime.InteropServices.InAttribute()]
@@ -25,7 +25,7 @@ namespace TalvaRo {
                     int nw_lock);
         
         [System.Runtime.InteropServices.DispIdAttribute(992)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void nwInvalidate();
         
@@ -45,7 +45,7 @@ namespace TalvaRo {
         InwLightsColl SceneLights();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int CreatePlugin(
                     [System.Runtime.InteropServices.InAttribute()]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace TalvaRo
 {
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D46034AD-2965-44FB-A3FF-92BC9F69DD2B")]
     [ComImport]
     public interface InwOpState9 : InwOpState8
@@ -13,12 +13,12 @@ namespace TalvaRo
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Xtension([MarshalAs(UnmanagedType.Struct)][In] object vIn);
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x3df)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x3e0)]
         void nwInvalidate();
         [DispId(0x6002000e)]
@@ -35,7 +35,7 @@ namespace TalvaRo
         InwLightsColl SceneLights();
         [DispId(0x60030005)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int CreatePlugin([MarshalAs(UnmanagedType.BStr)][In] string progid);
         [DispId(0x60030006)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace TalvaRo
 {
 	[Guid("7CA0D670-EAFF-11D4-A066-00B0D011BBC8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface InwOaNat64Attribute : InwOaAttribute
 	{
@@ -28,7 +28,7 @@ namespace TalvaRo
 		[DispId(1610743810)]
 		int nwHandle
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743810)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -50,7 +50,7 @@ namespace TalvaRo
 		[DispId(1610743813)]
 		int nwProcess
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743813)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -59,30 +59,30 @@ namespace TalvaRo
 		[DispId(1610743814)]
 		int nwThread
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743814)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
 
 		[DispId(992)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void nwInvalidate();
 
 		[DispId(1610743817)]
 		int nwLock
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
@@ -95,7 +95,7 @@ namespace TalvaRo
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1610743819)]
 			get;
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743819)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
@@ -168,7 +168,7 @@ namespace TalvaRo
 	}
 
 	[Guid("7CA0D66A-EAFF-11D4-A066-00B0D011BBC8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface InwOaNode : InwOaSceneBase
 	{
@@ -191,7 +191,7 @@ namespace TalvaRo
 		[DispId(1610743810)]
 		int nwHandle
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1610743810)]
 			get;
@@ -213,7 +213,7 @@ namespace TalvaRo
 		[DispId(1610743813)]
 		int nwProcess
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743813)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
@@ -222,18 +222,18 @@ namespace TalvaRo
 		[DispId(1610743814)]
 		int nwThread
 		{
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743814)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}
 
 		[DispId(991)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(992)]
 		void nwInvalidate();
@@ -242,11 +242,11 @@ namespace TalvaRo
 		int nwLock
 		{
 			[DispId(1610743817)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			[param: In]
 			set;
@@ -259,7 +259,7 @@ namespace TalvaRo
 			[DispId(1610743819)]
 			get;
 			[DispId(1610743819)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
 			set;

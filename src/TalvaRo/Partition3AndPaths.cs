@@ -17,7 +17,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743809)] get; }
 
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743810)][TypeLibFunc((short)64)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743810)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743811)] get; }
@@ -29,17 +29,17 @@ namespace TalvaRo
             [MarshalAs(UnmanagedType.Struct)][In] object vIn);
 
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743813)][TypeLibFunc((short)64)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743813)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc((short)64)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(991)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void nwInvalidate();
@@ -47,12 +47,12 @@ namespace TalvaRo
         [DispId(1610743817)]
         int nwLock
         {
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.I4)]
             get;
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
@@ -65,7 +65,7 @@ namespace TalvaRo
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             get;
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
@@ -175,7 +175,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743809)] get; }
 
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc((short)64)][return: MarshalAs(UnmanagedType.I4)] [DispId(1610743810)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.I4)] [DispId(1610743810)] get; }
 
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743811)] get; }
@@ -187,19 +187,19 @@ namespace TalvaRo
             [MarshalAs(UnmanagedType.Struct)][In] object vIn);
 
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc((short)64)][return: MarshalAs(UnmanagedType.I4)] [DispId(1610743813)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.I4)] [DispId(1610743813)] get; }
 
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc((short)64)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(991)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
 
         [DispId(1610743817)]
@@ -207,12 +207,12 @@ namespace TalvaRo
         {
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.I4)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1610743817)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -225,7 +225,7 @@ namespace TalvaRo
             get;
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -267,7 +267,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743809)] get; }
 
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743810)][TypeLibFunc((short)64)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743810)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743811)] get; }
@@ -279,19 +279,19 @@ namespace TalvaRo
             [MarshalAs(UnmanagedType.Struct)][In] object vIn);
 
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc((short)64)][DispId(1610743813)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][TypeLibFunc(TypeLibFuncFlags.FHidden)][DispId(1610743813)] get; }
 
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc((short)64)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][DispId(1610743814)][TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(991)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(992)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
 
         [DispId(1610743817)]
@@ -299,10 +299,10 @@ namespace TalvaRo
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(1610743817)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743817)]
             [param: In]
             set;
@@ -315,7 +315,7 @@ namespace TalvaRo
             [DispId(1610743819)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1610743819)]
             [param: In]
             set;

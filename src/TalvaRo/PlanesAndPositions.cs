@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace TalvaRo {
-    [System.Runtime.InteropServices.ComImport, Guid("9ddd7bc1-abdb-11d4-a05e-00b0d011bbc8"), TypeLibType(4160)]
+    [System.Runtime.InteropServices.ComImport, Guid("9ddd7bc1-abdb-11d4-a05e-00b0d011bbc8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwLPlane3f : InwBase
     {
         [DispId(1610743808)]
@@ -10,24 +10,24 @@ namespace TalvaRo {
         [DispId(1610743809)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743809)] get; }
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743811)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)]
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc((short) 0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc((short) 0x40)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(991), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(991), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(992), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(992), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(1610743817)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc((short) 0x40)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(1610743819)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(1610743821)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743821)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -42,7 +42,7 @@ namespace TalvaRo {
         int distance();
     }
 
-    [System.Runtime.InteropServices.ComImport, Guid("abd39edb-f196-47e3-8d94-5d3477bce501"), TypeLibType(4160)]
+    [System.Runtime.InteropServices.ComImport, Guid("abd39edb-f196-47e3-8d94-5d3477bce501"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwLPlane3f2 : InwLPlane3f
     {
         [DispId(1610743808)]
@@ -50,24 +50,24 @@ namespace TalvaRo {
         [DispId(1610743809)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743809)] get; }
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743811)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)]
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc((short) 0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc((short) 0x40)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(991)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(991)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(992)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(992)]
         void nwInvalidate();
         [DispId(1610743817)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(1610743817)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(1610743817)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1610743817)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1610743817)] [param: In] set; }
         [DispId(1610743819)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(1610743821)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743821)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -84,7 +84,7 @@ namespace TalvaRo {
         double DistanceEx();
     }
 
-    [System.Runtime.InteropServices.ComImport, Guid("9ddd7bac-abdb-11d4-a05e-00b0d011bbc8"), TypeLibType(4160)]
+    [System.Runtime.InteropServices.ComImport, Guid("9ddd7bac-abdb-11d4-a05e-00b0d011bbc8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwLPos3f : InwLBaseVec3f
     {
         [DispId(1610743808)]
@@ -92,24 +92,24 @@ namespace TalvaRo {
         [DispId(1610743809)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743809)] get; }
         [DispId(1610743810)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743810), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743811)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743811)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743812)]
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
         [DispId(1610743813)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc((short) 0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(1610743814)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc((short) 0x40)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(991), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743814), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(991), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(992), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(992), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(1610743817)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc((short) 0x40)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(1610743819)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc((short) 0x40)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743819), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(1610743821)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743821)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -127,7 +127,7 @@ namespace TalvaRo {
         bool Equals([MarshalAs(UnmanagedType.Interface), In] InwLPos3f arg);
     }
 
-    [System.Runtime.InteropServices.ComImport, Guid("5e691f9d-940f-4b53-ab3f-778aad06a825"), TypeLibType(4160)]
+    [System.Runtime.InteropServices.ComImport, Guid("5e691f9d-940f-4b53-ab3f-778aad06a825"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwLPos3fColl : InwCollBase
     {
         [DispId(1610743808)]
@@ -137,7 +137,7 @@ namespace TalvaRo {
         [DispId(0)]
         object this[[MarshalAs(UnmanagedType.Struct), In] object vIndex] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         System.Collections.IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743813)]
         void Clear();

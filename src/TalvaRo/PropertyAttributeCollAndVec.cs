@@ -2,7 +2,7 @@ namespace TalvaRo
 {
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8814BDBF-487E-11D5-A06C-00B0D011BBC8")]
     public interface InwOaPropertyAttribute : InwOaNameAttribute
     {
@@ -13,7 +13,7 @@ namespace TalvaRo
         bool nwInvalidated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743809)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743810)]
-        int nwHandle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743810)]get; }
+        int nwHandle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743810)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743811)]
         int nwID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743811)]get; }
@@ -24,26 +24,26 @@ namespace TalvaRo
         object Xtension([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIn);
 
         [System.Runtime.InteropServices.DispId(1610743813)]
-        int nwProcess { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743813)]get; }
+        int nwProcess { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743813)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743814)]
-        int nwThread { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743814)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)]get; }
+        int nwThread { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743814)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]get; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(991)]
         void nwInit([System.Runtime.InteropServices.In] int nw_ptr, [System.Runtime.InteropServices.In] int nw_lock);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(992)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
 
         [System.Runtime.InteropServices.DispId(1610743817)]
-        int nwLock { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743817)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743817)][param: System.Runtime.InteropServices.In]set; }
+        int nwLock { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743817)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743817)][param: System.Runtime.InteropServices.In]set; }
 
         [System.Runtime.InteropServices.DispId(1610743819)]
-        bool nwOwn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743819)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743819)][param: System.Runtime.InteropServices.In]set; }
+        bool nwOwn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743819)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743819)][param: System.Runtime.InteropServices.In]set; }
 
         [System.Runtime.InteropServices.DispId(1610743821)]
         string ObjectName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743821)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]get; }
@@ -74,7 +74,7 @@ namespace TalvaRo
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("8814BDBE-487E-11D5-A06C-00B0D011BBC8")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface InwOaPropertyColl : InwCollBase
     {
         [System.Runtime.InteropServices.DispId(1610743808)]
@@ -87,7 +87,7 @@ namespace TalvaRo
         object this[[System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIndex] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(0)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(0)][param: System.Runtime.InteropServices.In][param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]set; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x1)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
@@ -127,7 +127,7 @@ namespace TalvaRo
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("F582B9F1-E56B-4CFF-912C-1A0461811A65")]
     public interface InwOaPropertyVec : InwBase
     {
@@ -138,7 +138,7 @@ namespace TalvaRo
         bool nwInvalidated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743809)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743810)]
-        int nwHandle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743810)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)]get; }
+        int nwHandle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743810)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743811)]
         int nwID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743811)]get; }
@@ -149,26 +149,26 @@ namespace TalvaRo
         object Xtension([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vIn);
 
         [System.Runtime.InteropServices.DispId(1610743813)]
-        int nwProcess { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743813)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)]get; }
+        int nwProcess { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743813)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]get; }
 
         [System.Runtime.InteropServices.DispId(1610743814)]
-        int nwThread { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743814)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)]get; }
+        int nwThread { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743814)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]get; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(991)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void nwInit([System.Runtime.InteropServices.In] int nw_ptr, [System.Runtime.InteropServices.In] int nw_lock);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(992)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
 
         [System.Runtime.InteropServices.DispId(1610743817)]
-        int nwLock { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743817)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743817)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][param: System.Runtime.InteropServices.In]set; }
+        int nwLock { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743817)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743817)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][param: System.Runtime.InteropServices.In]set; }
 
         [System.Runtime.InteropServices.DispId(1610743819)]
-        bool nwOwn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743819)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc((short)0x40)][System.Runtime.InteropServices.DispId(1610743819)][param: System.Runtime.InteropServices.In]set; }
+        bool nwOwn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743819)]get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)][System.Runtime.InteropServices.DispId(1610743819)][param: System.Runtime.InteropServices.In]set; }
 
         [System.Runtime.InteropServices.DispId(1610743821)]
         string ObjectName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)][System.Runtime.InteropServices.DispId(1610743821)][return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]get; }

@@ -9,7 +9,7 @@ namespace TalvaRo
     /// InwLRotation3f Interface
     /// </summary>
     [Guid("8C0A7558-BB1B-11D4-A060-00B0D011BBC8")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface InwLRotation3f : InwBase
     {
@@ -35,7 +35,7 @@ namespace TalvaRo
         {
             [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -58,7 +58,7 @@ namespace TalvaRo
         {
             [DispId(1610743813)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -67,20 +67,20 @@ namespace TalvaRo
         {
             [DispId(1610743814)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [DispId(991)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit(
                     [In()] int nw_ptr, 
                     [In()] int nw_lock);
         
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         
         [DispId(1610743817)]
@@ -88,11 +88,11 @@ namespace TalvaRo
         {
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -105,7 +105,7 @@ namespace TalvaRo
             get;
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -148,7 +148,7 @@ namespace TalvaRo
     /// InwLRotation3f2 Interface
     /// </summary>
     [Guid("A78BAD18-2A83-48E2-9C74-7F9FBAB6B513")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface InwLRotation3f2 : InwLRotation3f
     {
@@ -174,7 +174,7 @@ namespace TalvaRo
         {
             [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -197,7 +197,7 @@ namespace TalvaRo
         {
             [DispId(1610743813)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -206,20 +206,20 @@ namespace TalvaRo
         {
             [DispId(1610743814)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [DispId(991)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit(
                     [In()] int nw_ptr, 
                     [In()] int nw_lock);
         
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         
         [DispId(1610743817)]
@@ -227,11 +227,11 @@ namespace TalvaRo
         {
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -244,7 +244,7 @@ namespace TalvaRo
             get;
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -293,7 +293,7 @@ namespace TalvaRo
     /// InwLTransform3f Interface
     /// </summary>
     [Guid("96E07BA0-5FDF-11D5-A06E-00B0D011BBC8")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface InwLTransform3f : InwBase
     {
@@ -319,7 +319,7 @@ namespace TalvaRo
         {
             [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -342,7 +342,7 @@ namespace TalvaRo
         {
             [DispId(1610743813)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -351,20 +351,20 @@ namespace TalvaRo
         {
             [DispId(1610743814)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [DispId(991)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit(
                     [In()] int nw_ptr, 
                     [In()] int nw_lock);
         
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         
         [DispId(1610743817)]
@@ -372,11 +372,11 @@ namespace TalvaRo
         {
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -389,7 +389,7 @@ namespace TalvaRo
             get;
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -422,7 +422,7 @@ namespace TalvaRo
     /// InwLTransform3f2 Interface
     /// </summary>
     [Guid("58AD7707-F06F-4FDE-8671-E656C2C77C11")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface InwLTransform3f2 : InwLTransform3f
     {
@@ -448,7 +448,7 @@ namespace TalvaRo
         {
             [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -471,7 +471,7 @@ namespace TalvaRo
         {
             [DispId(1610743813)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -480,20 +480,20 @@ namespace TalvaRo
         {
             [DispId(1610743814)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         
         [DispId(991)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit(
                     [In()] int nw_ptr, 
                     [In()] int nw_lock);
         
         [DispId(992)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         
         [DispId(1610743817)]
@@ -501,11 +501,11 @@ namespace TalvaRo
         {
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }
@@ -518,7 +518,7 @@ namespace TalvaRo
             get;
             [DispId(1610743819)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             set;
         }

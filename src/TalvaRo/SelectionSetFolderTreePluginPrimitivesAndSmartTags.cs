@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("665D362D-B848-4EBA-BC46-0E6AE4919B68"), TypeLibType((short) 0x1040)]
+    [Guid("665D362D-B848-4EBA-BC46-0E6AE4919B68"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface InwSelectionSetFolder : InwBase
     {
@@ -15,7 +15,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [TypeLibFunc((short) 0x40), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
@@ -25,21 +25,21 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [TypeLibFunc((short) 0x40), DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwProcess { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc((short) 0x40), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
-        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [TypeLibFunc((short) 0x40), DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [TypeLibFunc((short) 0x40), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] set; }
+        int nwLock { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] set; }
 
         [DispId(0x6002000b)]
-        bool nwOwn { [param: In] [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] set; [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        bool nwOwn { [param: In] [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x6002000d)]
         string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)] get; }
@@ -56,7 +56,7 @@ namespace TalvaRo
         InwSelectionSetExColl SelectionSets();
     }
 
-    [Guid("1A01B98B-41F8-4A97-AED4-EFAE64F74CB0"), TypeLibType((short) 0x1040)]
+    [Guid("1A01B98B-41F8-4A97-AED4-EFAE64F74CB0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface InwSelectionTreePlugin
     {
@@ -73,7 +73,7 @@ namespace TalvaRo
         string iGetUserString();
     }
 
-    [TypeLibType((short) 0x1040), Guid("A5E0BDCA-21A6-457E-9784-55B325DFFD24")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A5E0BDCA-21A6-457E-9784-55B325DFFD24")]
     [ComImport]
     public interface InwSelectionTreePlugin_Site : InwPlugin_Site
     {
@@ -84,7 +84,7 @@ namespace TalvaRo
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [TypeLibFunc((short) 0x40), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
@@ -94,21 +94,21 @@ namespace TalvaRo
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [DispId(0x60020005), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwProcess { [DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020006)] get; }
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
 
-        [TypeLibFunc((short) 0x40), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [DispId(0x3e0), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3e0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
 
         [DispId(0x6002000b)]
-        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(0x6002000b), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         [DispId(0x6002000d)]
         string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x6002000d), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -122,7 +122,7 @@ namespace TalvaRo
         object GetApplication();
     }
 
-    [Guid("1F4067D7-48FB-4759-BB8E-3E4A281FC841"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("1F4067D7-48FB-4759-BB8E-3E4A281FC841"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwSimplePrimitivesCB
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -135,7 +135,7 @@ namespace TalvaRo
         void SnapPoint([In, MarshalAs(UnmanagedType.Interface)] InwSimpleVertex v1);
     }
 
-    [TypeLibType((short) 0x1040), Guid("3EF67071-EEB7-4E23-BACD-6A7251492A37"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("3EF67071-EEB7-4E23-BACD-6A7251492A37"), ComImport]
     public interface InwSimpleVertex : InwBase
     {
         [DispId(0x60020000)]
@@ -145,7 +145,7 @@ namespace TalvaRo
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [DispId(0x60020002), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwHandle { [DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -155,21 +155,21 @@ namespace TalvaRo
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020005)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
 
-        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e0)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] set; }
+        int nwLock { [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] set; }
 
         [DispId(0x6002000b)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [param: In] [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)] get; [param: In] [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] set; }
 
         [DispId(0x6002000d)]
         string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x6002000d), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -191,7 +191,7 @@ namespace TalvaRo
         object color { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)] get; }
     }
 
-    [Guid("8099EC5A-80A0-44FD-ABA2-F8CFD96139D4"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("8099EC5A-80A0-44FD-ABA2-F8CFD96139D4"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwSmartTagsOpts : InwBase
     {
         [DispId(0x60020000)]
@@ -201,7 +201,7 @@ namespace TalvaRo
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x60020002)]
-        int nwHandle { [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] get; }
+        int nwHandle { [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -211,21 +211,21 @@ namespace TalvaRo
         object Xtension([MarshalAs(UnmanagedType.Struct), In] object vIn);
 
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc((short) 0x40)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0x60020006)]
-        int nwThread { [DispId(0x60020006), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int nwThread { [DispId(0x60020006), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
-        [TypeLibFunc((short) 0x40), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3df), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
 
-        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3e0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc((short) 0x40)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60020009)] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] set; }
 
         [DispId(0x6002000b)]
-        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(0x6002000b), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool nwOwn { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(0x6002000b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         [DispId(0x6002000d)]
         string ObjectName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x6002000d), MethodImpl(MethodImplOptions.InternalCall)] get; }

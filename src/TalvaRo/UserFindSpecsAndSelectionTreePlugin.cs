@@ -5,7 +5,7 @@ namespace TalvaRo {
     using System.Runtime.InteropServices;
 
     [ComImport()]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("954C00B4-D7D3-48E5-8E6E-10A83F085DF1")]
     public interface InwOpUserFindSpec : TalvaRo.InwBase {
 
@@ -29,7 +29,7 @@ namespace TalvaRo {
         int nwHandle {
 
             [DispId(1610743810)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -51,7 +51,7 @@ namespace TalvaRo {
         int nwProcess {
 
             [DispId(1610743813)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -60,18 +60,18 @@ namespace TalvaRo {
         int nwThread {
 
             [DispId(1610743814)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
         [DispId(991)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void nwInit([In] int nw_ptr, [In] int nw_lock) ;
 
         [DispId(992)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void nwInvalidate() ;
 
@@ -79,13 +79,13 @@ namespace TalvaRo {
         int nwLock {
 
             [DispId(1610743817)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             set;
         }
 
@@ -97,7 +97,7 @@ namespace TalvaRo {
             get;
             [DispId(1610743819)]
             [param: In()]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;
         }
@@ -257,7 +257,7 @@ namespace TalvaRo {
     }
 
     [ComImport()]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7FC7BF30-B387-41A9-9239-5A3C4DB87C7C")]
     public interface InwOpUserFindSpecsColl : TalvaRo.InwCollBase {
 
@@ -292,7 +292,7 @@ namespace TalvaRo {
         }
 
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custom" +
             "Marshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -329,7 +329,7 @@ namespace TalvaRo {
     }
 
     [ComImport()]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("B98050D4-8318-4FD5-9590-5B62A151180F")]
     public interface InwOpUserSelectionTreePlugin : TalvaRo.InwBase {
 
@@ -354,7 +354,7 @@ namespace TalvaRo {
 
             [DispId(1610743810)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
 
@@ -375,7 +375,7 @@ namespace TalvaRo {
         int nwProcess {
 
             [DispId(1610743813)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
@@ -385,17 +385,17 @@ namespace TalvaRo {
 
             [DispId(1610743814)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
 
         [DispId(991)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void nwInit([In] int nw_ptr, [In] int nw_lock) ;
 
         [DispId(992)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void nwInvalidate() ;
 
@@ -404,11 +404,11 @@ namespace TalvaRo {
 
             [DispId(1610743817)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [DispId(1610743817)]
             [param: In()]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;
         }
@@ -420,7 +420,7 @@ namespace TalvaRo {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [DispId(1610743819)]
-            [TypeLibFunc(0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;

@@ -5,7 +5,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0359BE8C-BA9F-43C4-9778-0C978148FE16")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0359BE8C-BA9F-43C4-9778-0C978148FE16")]
     public interface InwOpUserSelectionTreeSpec : InwBase
     {
         [DispId(0x60020000)]
@@ -13,24 +13,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020002)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020002)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020005)] get; }
+        int nwProcess { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020005)] get; }
         [DispId(0x60020006)]
-        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020006)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3DF), TypeLibFunc((short) 0x40)]
+        int nwThread { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3DF), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3E0), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3E0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000B)]
-        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B), TypeLibFunc(0x40)] [param: In] set; }
+        bool nwOwn { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0x6002000D)]
         string ObjectName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000D)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -49,7 +49,7 @@ namespace TalvaRo
         TalvaRo.InwOpUserFindSpecsColl UserFindSpecs();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("9DDD7B8E-ABDB-11D4-A05E-00B0D011BBC8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9DDD7B8E-ABDB-11D4-A05E-00B0D011BBC8")]
     public interface InwOpView : InwOpSavedView
     {
         [DispId(0x60020000)]
@@ -57,24 +57,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(0x40)] get; }
+        int nwHandle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; }
+        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc(0x40), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3E0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x3E0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x60020009)] [param: In] set; }
+        int nwLock { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60020009)] [param: In] set; }
         [DispId(0x6002000B)]
-        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] [param: In] set; }
+        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000B)] [param: In] set; }
         [DispId(0x6002000D)]
         string ObjectName { [DispId(0x6002000D), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -96,7 +96,7 @@ namespace TalvaRo
         bool ApplyMaterialAttribs { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040004)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60040004)] set; }
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("F1A9B3A5-25FD-4516-979B-060DD0722218")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F1A9B3A5-25FD-4516-979B-060DD0722218")]
     public interface InwOpView2 : InwOpView
     {
         [DispId(0x60020000)]
@@ -104,24 +104,24 @@ namespace TalvaRo
         [DispId(0x60020001)]
         bool nwInvalidated { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020002)]
-        int nwHandle { [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; }
+        int nwHandle { [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020003)]
         int nwID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]
         object Xtension([In, MarshalAs(UnmanagedType.Struct)] object vIn);
         [DispId(0x60020005)]
-        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] get; }
+        int nwProcess { [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x60020006)]
-        int nwThread { [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
-        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        int nwThread { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] get; }
+        [DispId(0x3DF), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void nwInit([In] int nw_ptr, [In] int nw_lock);
-        [DispId(0x3E0), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x3E0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void nwInvalidate();
         [DispId(0x60020009)]
-        int nwLock { [DispId(0x60020009), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020009), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        int nwLock { [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020009), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000B)]
-        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [param: In] set; }
+        bool nwOwn { [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000B), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0x6002000D)]
         string ObjectName { [DispId(0x6002000D), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -145,7 +145,7 @@ namespace TalvaRo
         int FindTagIDFromCommentID([In] int comment_id);
     }
 
-    [ComImport, Guid("7CA0D666-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("7CA0D666-EAFF-11D4-A066-00B0D011BBC8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface InwPathNodesColl : InwCollBase
     {
         [DispId(0x60020000)]
@@ -154,7 +154,7 @@ namespace TalvaRo
         int Count { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0)]
         object this[[In, MarshalAs(UnmanagedType.Struct)] object vIndex] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)]

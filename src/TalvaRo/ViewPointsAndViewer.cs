@@ -7,7 +7,7 @@ namespace TalvaRo
 	/// <summary>
 	/// This interface wraps the InwNvViewPoint COM component.
 	/// </summary>
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("9DDD7BA3-ABDB-11D4-A05E-00B0D011BBC8")]
 	[ComImport]
 	public interface InwNvViewPoint : InwBase
@@ -41,7 +41,7 @@ namespace TalvaRo
 		int nwHandle
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743810)]
 			get;
 		}
@@ -72,7 +72,7 @@ namespace TalvaRo
 		int nwProcess
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743813)]
 			get;
 		}
@@ -84,7 +84,7 @@ namespace TalvaRo
 		int nwThread
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743814)]
 			get;
 		}
@@ -94,14 +94,14 @@ namespace TalvaRo
 		/// </summary>
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
 
 		/// <summary>
 		/// <para>Function InwNvViewPoint.nwInvalidate</para>
 		/// </summary>
 		[DispId(992)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void nwInvalidate();
 
@@ -112,11 +112,11 @@ namespace TalvaRo
 		int nwLock
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			[param: In]
 			set;
@@ -131,7 +131,7 @@ namespace TalvaRo
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743819)]
 			get;
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743819)]
 			[param: In]
@@ -288,7 +288,7 @@ namespace TalvaRo
 	/// </summary>
 	[ComImport]
 	[Guid("C8DA8D3E-F31C-4377-B75E-708A46C20D11")]
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface InwNvViewPoint2 : InwNvViewPoint
 	{
 		/// <summary>
@@ -321,7 +321,7 @@ namespace TalvaRo
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743810)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 
@@ -350,7 +350,7 @@ namespace TalvaRo
 		[DispId(1610743813)]
 		int nwProcess
 		{
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743813)]
 			get;
@@ -364,7 +364,7 @@ namespace TalvaRo
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743814)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 
@@ -373,13 +373,13 @@ namespace TalvaRo
 		/// </summary>
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
 
 		/// <summary>
 		/// <para>Function InwNvViewPoint.nwInvalidate</para>
 		/// </summary>
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(992)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void nwInvalidate();
@@ -392,10 +392,10 @@ namespace TalvaRo
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743817)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 			[param: In]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743817)]
 			set;
@@ -412,7 +412,7 @@ namespace TalvaRo
 			get;
 			[param: In]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743819)]
 			set;
 		}
@@ -596,7 +596,7 @@ namespace TalvaRo
 	/// <summary>
 	/// This interface wraps the InwNvViewer COM component.
 	/// </summary>
-	[TypeLibType((short) 4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[Guid("780497DC-538F-4250-8C71-419C8950E8B8")]
 	public interface InwNvViewer : InwBase
@@ -630,7 +630,7 @@ namespace TalvaRo
 		int nwHandle
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743810)]
 			get;
 		}
@@ -660,7 +660,7 @@ namespace TalvaRo
 		[DispId(1610743813)]
 		int nwProcess
 		{
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743813)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
@@ -674,14 +674,14 @@ namespace TalvaRo
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743814)]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			get;
 		}
 
 		/// <summary>
 		/// <para>Function InwNvViewer.nwInit</para>
 		/// </summary>
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(991)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void nwInit([In] int nw_ptr, [In] int nw_lock);
@@ -690,7 +690,7 @@ namespace TalvaRo
 		/// <para>Function InwNvViewer.nwInvalidate</para>
 		/// </summary>
 		[DispId(992)]
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void nwInvalidate();
 
@@ -700,11 +700,11 @@ namespace TalvaRo
 		[DispId(1610743817)]
 		int nwLock
 		{
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1610743817)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[param: In]
 			[DispId(1610743817)]
@@ -721,7 +721,7 @@ namespace TalvaRo
 			[DispId(1610743819)]
 			get;
 			[param: In]
-			[TypeLibFunc((short) 64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[DispId(1610743819)]
 			set;

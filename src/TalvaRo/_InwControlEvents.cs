@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1000), InterfaceType((short) 2), ComImport, Guid("CE0076BF-7A56-11D4-A052-00B0D011BBC8")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, Guid("CE0076BF-7A56-11D4-A052-00B0D011BBC8")]
     public interface _InwControlEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -65,7 +65,7 @@ namespace TalvaRo
         void OnEnableContextMenuCmdEx([In] int cmd_ndx, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object display_name, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object bEnable);
     }
 
-    [ComEventInterface(typeof(_InwControlEvents), typeof(_InwControlEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    [ComEventInterface(typeof(_InwControlEvents), typeof(_InwControlEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _InwControlEvents_Event
     {
         event _InwControlEvents_OnFileOpenEventHandler OnFileOpen;

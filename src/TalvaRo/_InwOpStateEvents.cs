@@ -4,7 +4,7 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("9ADDBA6E-1F74-11D5-A067-00B0D011BBC8"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("9ADDBA6E-1F74-11D5-A067-00B0D011BBC8"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _InwOpStateEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -27,7 +27,7 @@ namespace TalvaRo
         void OnCustomChanged([In, MarshalAs(UnmanagedType.BStr)] string custom_name);
     }
 
-    [ComEventInterface(typeof(_InwOpStateEvents), typeof(_InwOpStateEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    [ComEventInterface(typeof(_InwOpStateEvents), typeof(_InwOpStateEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _InwOpStateEvents_Event
     {
         event _InwOpStateEvents_OnSavedViewsChangedEventHandler OnSavedViewsChanged;

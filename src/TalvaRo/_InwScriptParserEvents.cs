@@ -4,14 +4,14 @@ namespace TalvaRo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4523CB78-C638-4188-8643-5EFEEDA3AA39"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("4523CB78-C638-4188-8643-5EFEEDA3AA39"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _InwScriptParserEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         void OnScriptError([In, MarshalAs(UnmanagedType.BStr)] string s1, [In, MarshalAs(UnmanagedType.BStr)] string s2, [In, MarshalAs(UnmanagedType.BStr)] string s3);
     }
 
-    [ComEventInterface(typeof(_InwScriptParserEvents), typeof(_InwScriptParserEvents_EventProvider)), ComVisible(false), TypeLibType((short) 0x10)]
+    [ComEventInterface(typeof(_InwScriptParserEvents), typeof(_InwScriptParserEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _InwScriptParserEvents_Event
     {
         event _InwScriptParserEvents_OnScriptErrorEventHandler OnScriptError;

@@ -6,11 +6,11 @@ using System.Runtime.CompilerServices;
 
 namespace TalvaRo
 {
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("09D81DEA-46CB-5F60-89CF-4187D921F3EA")]
 	[ComImport]
 	[ComSourceInterfaces("TalvaRo._InwScriptParserEvents\0\0")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class nwScriptParserClass : InwScriptParser, nwScriptParser, _InwScriptParserEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,8 +6,8 @@ using System.Runtime.CompilerServices;
 
 namespace TalvaRo
 {
-	[TypeLibType((short) 2)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("71EC82BC-F25B-5FF3-BDA9-76C48E37E500")]
 	[ComImport]
 	public class nwUtilityObjectClass : InwUtilityObject, nwUtilityObject

@@ -6,8 +6,8 @@ using System.Runtime.CompilerServices;
 
 namespace TalvaRo
 {
-	[ClassInterface((short) 0)]
-	[TypeLibType((short) 32)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FControl)]
 	[Guid("251EBD09-9907-450C-9706-20F8287812A9")]
 	[ComImport]
 	[ComSourceInterfaces("TalvaRo._InwControlEvents\0\0")]

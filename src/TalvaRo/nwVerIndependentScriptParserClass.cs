@@ -9,7 +9,7 @@ namespace TalvaRo
 	[Guid("57BD6294-FEB6-4D48-AAEB-CD230560347B")]
 	[ComSourceInterfaces("TalvaRo._InwScriptParserEvents\0\0")]
 	[ComImport]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class nwVerIndependentScriptParserClass : InwScriptParser, nwVerIndependentScriptParser, _InwScriptParserEvents_Event
 	{
 		[DispId(1610743808)]

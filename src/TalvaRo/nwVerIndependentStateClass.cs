@@ -17,12 +17,12 @@ namespace TalvaRo
         [return: MarshalAsAttribute(UnmanagedType.Struct)]
         public virtual extern object Xtension([InAttribute()][MarshalAs(UnmanagedType.Struct)] object vIn);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(991)]
         public virtual extern void nwInit([InAttribute()] int nw_ptr, [InAttribute()] int nw_lock);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(992)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         public virtual extern void nwInvalidate();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610743822)]
@@ -37,7 +37,7 @@ namespace TalvaRo
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
         public virtual extern InwLightsColl SceneLights();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(1610809349)]
         public virtual extern int CreatePlugin([InAttribute()][MarshalAs(UnmanagedType.BStr)] string progid);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
