@@ -22,7 +22,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -31,8 +31,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnFileOpenDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -79,7 +79,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -88,8 +88,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnFileDownloadDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -136,7 +136,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -145,8 +145,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCertificateDownloadDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -193,7 +193,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -202,8 +202,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnSecurityCheckedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -250,7 +250,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -259,8 +259,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnFileErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -307,7 +307,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -316,8 +316,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnSecurityErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -364,7 +364,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -373,8 +373,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnContextMenuDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -421,7 +421,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -430,8 +430,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnLButtonDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -478,7 +478,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -487,8 +487,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnLButtonUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -535,7 +535,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -544,8 +544,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnKeyDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -592,7 +592,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -601,8 +601,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnKeyUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -649,7 +649,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -658,8 +658,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnMButtonDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -706,7 +706,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -715,8 +715,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnMButtonUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -763,7 +763,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -772,8 +772,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnMouseMoveDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -820,7 +820,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -829,8 +829,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnMouseWheelDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -877,7 +877,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -886,8 +886,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnEnableUserNavModeDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -934,7 +934,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -943,8 +943,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnNavModeChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -991,7 +991,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1000,8 +1000,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnEnableContextMenuCmdDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1048,7 +1048,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1057,8 +1057,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnUserContextMenuCmdDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1105,7 +1105,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1114,8 +1114,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnProgressErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1162,7 +1162,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1171,8 +1171,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnProgressPublishedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1219,7 +1219,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1228,8 +1228,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnXRefResolveDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1276,7 +1276,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1285,8 +1285,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnOutOfMemoryDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1333,7 +1333,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1342,8 +1342,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnContextMenuExDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1390,7 +1390,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1399,8 +1399,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnKeyDownExDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1447,7 +1447,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1456,8 +1456,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnKeyUpExDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1504,7 +1504,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1513,8 +1513,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnEnableUserNavModeExDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1561,7 +1561,7 @@ namespace TalvaRo
             add
             {
                 _InwControlEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -1570,8 +1570,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwControlEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnEnableContextMenuCmdExDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1641,9 +1641,9 @@ namespace TalvaRo
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 0xbf, 0x76, 0, 0xce, 0x56, 0x7a, 0xd4, 0x11, 160, 0x52, 0, 0xb0, 0xd0, 0x11, 0xbb, 200 });
+            Guid guid = typeof(_InwControlEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
     }

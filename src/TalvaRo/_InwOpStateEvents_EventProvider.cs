@@ -22,7 +22,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -31,8 +31,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCurrentAnimationChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -79,7 +79,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -88,8 +88,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCurrentSceneChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -136,7 +136,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -145,8 +145,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCurrentSceneChangingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -193,7 +193,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -202,8 +202,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCurrentSelectionChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -250,7 +250,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -259,8 +259,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCurrentViewChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -307,7 +307,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -316,8 +316,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCustomChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -364,7 +364,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -373,8 +373,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnPlanViewChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -421,7 +421,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -430,8 +430,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnSavedViewsChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -478,7 +478,7 @@ namespace TalvaRo
             add
             {
                 _InwOpStateEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -487,8 +487,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwOpStateEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnSectionViewChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -558,9 +558,9 @@ namespace TalvaRo
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 110, 0xba, 0xdd, 0x9a, 0x74, 0x1f, 0xd5, 0x11, 160, 0x67, 0, 0xb0, 0xd0, 0x11, 0xbb, 200 });
+            Guid guid = typeof(_InwOpStateEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
     }

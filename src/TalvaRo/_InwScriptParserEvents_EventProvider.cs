@@ -22,7 +22,7 @@ namespace TalvaRo
             add
             {
                 _InwScriptParserEvents_SinkHelper helper;
-                int num = 0;
+                int cookie = 0;
                 Monitor.Enter(this);
                 try
                 {
@@ -31,8 +31,8 @@ namespace TalvaRo
                         this.Init();
                     }
                     helper = new _InwScriptParserEvents_SinkHelper();
-                    this.m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnScriptErrorDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -102,9 +102,9 @@ namespace TalvaRo
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 120, 0xcb, 0x23, 0x45, 0x38, 0xc6, 0x88, 0x41, 0x86, 0x43, 0x5e, 0xfe, 0xed, 0xa3, 170, 0x39 });
+            Guid guid = typeof(_InwScriptParserEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
     }
